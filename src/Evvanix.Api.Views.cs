@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCore.Views_EmployeeRegistration_PrintPos), @"mvc.1.0.view", @"/Views/EmployeeRegistration/PrintPos.cshtml")]
 
 namespace AspNetCore
 {

@@ -1,0 +1,12 @@
+using Microsoft.AspNetCore.Mvc;
+
+namespace Evvanix.Api.Controllers
+{
+    public class EmployeeRegistrationController : Controller
+    {
+        public IActionResult PrintPos()
+        {
+            return View();
+        }
+    }
+}
