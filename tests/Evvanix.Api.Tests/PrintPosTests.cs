@@ -4,18 +4,12 @@ using Xunit;
 
 namespace Evvanix.Api.Tests
 {
-    public class PrintPosTests : IClassFixture<WebApplicationFactory<Program>>
+    public class PrintPosTests
     {
-        private readonly WebApplicationFactory<Program> factory;
-
-        public PrintPosTests(WebApplicationFactory<Program> factory)
-        {
-            this.factory = factory;
-        }
-
         [Fact]
         public async Task PrintPosServesTheWholeInvoiceAndItsLogo()
         {
+            using var factory = new WebApplicationFactory<Program>();
             var client = factory.CreateClient();
 
             var page = await client.GetAsync("/EmployeeRegistration/PrintPos");
