@@ -1,3 +1,4 @@
+using System.Net;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Xunit;
@@ -13,7 +14,7 @@ namespace Evvanix.Api.Tests
             var client = factory.CreateClient();
 
             var page = await client.GetAsync("/EmployeeRegistration/PrintPos");
-            Assert.Equal(200, (int)page.StatusCode);
+            Assert.Equal(HttpStatusCode.OK, page.StatusCode);
             Assert.Equal("text/html", page.Content.Headers.ContentType.MediaType);
             var body = await page.Content.ReadAsStringAsync();
             Assert.Contains("<div hidden id='purchaseInvoice'", body);
@@ -25,7 +26,7 @@ namespace Evvanix.Api.Tests
             Assert.EndsWith("Thankyou for your visit</h6>\r\n    </div>\r\n</div>\r\n", body);
 
             var logo = await client.GetAsync("/EmployeeRegistration/noblepos-retail.png");
-            Assert.Equal(200, (int)logo.StatusCode);
+            Assert.Equal(HttpStatusCode.OK, logo.StatusCode);
             Assert.Equal("image/png", logo.Content.Headers.ContentType.MediaType);
         }
     }
